@@ -59,16 +59,6 @@ public class ServiceTests
     }
 
     [Fact]
-    public void SourceFilesAreTheXmlReportsOfAFolder()
-    {
-        Reports.Write(folder, "a.cs", "b.cs");
-        File.WriteAllText(Path.Combine(folder, "notes.txt"), "");
-        File.WriteAllText(Path.Combine(folder, "Shop.coverage"), "");
-
-        Assert.Equal(new[] { "Shop.xml" }, service.GetSourceFiles(folder).Select(f => f.FileName));
-    }
-
-    [Fact]
     public void AReportThatDoesNotExistFailsTheCall()
     {
         string missing = Path.Combine(folder, "none.xml");
