@@ -19,3 +19,15 @@ public interface IsimpleWcf
     [OperationContract]
     CodeCoverageData.FileContainer[] GetFileOnfo(string modName, string nsName, string clsName, string strRptPath);
 }
+
+/// <summary>
+/// The client access policy a Silverlight control asks for at the root of the service's port
+/// before it calls the service from a page of another site.
+/// </summary>
+[ServiceContract]
+public interface IClientAccessPolicy
+{
+    [OperationContract]
+    [System.ServiceModel.Web.WebGet(UriTemplate = "clientaccesspolicy.xml")]
+    System.IO.Stream GetClientAccessPolicy();
+}

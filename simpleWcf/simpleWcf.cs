@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.ServiceModel.Web;
+using System.Text;
 using System.Xml.Linq;
 using CodeCoverageData;
 
@@ -9,8 +11,29 @@ using CodeCoverageData;
 /// The lines of an item are its covered, partially covered and not covered lines; its coverage is
 /// the covered share of them in percent. An empty module, namespace or class name means all.
 /// </summary>
-public class simpleWcf : IsimpleWcf
+public class simpleWcf : IsimpleWcf, IClientAccessPolicy
 {
+    // Lets a page of any site send SOAP requests to every path of the service's port.
+    const string ClientAccessPolicy = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<access-policy>
+  <cross-domain-access>
+    <policy>
+      <allow-from http-request-headers=""SOAPAction"">
+        <domain uri=""*"" />
+      </allow-from>
+      <grant-to>
+        <resource path=""/"" include-subpaths=""true"" />
+      </grant-to>
+    </policy>
+  </cross-domain-access>
+</access-policy>";
+
+    public Stream GetClientAccessPolicy()
+    {
+        WebOperationContext.Current.OutgoingResponse.ContentType = "text/xml";
+        return new MemoryStream(Encoding.UTF8.GetBytes(ClientAccessPolicy));
+    }
+
     public FileNames[] GetSourceFiles(string foldPath)
     {
         return Directory.GetFiles(foldPath, "*.xml").Select(f => new FileNames { FileName = Path.GetFileName(f) }).ToArray();

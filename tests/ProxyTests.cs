@@ -83,4 +83,17 @@ public class ProxyTests
         Assert.NotNull(e.Error);
         Assert.ThrowsAny<Exception>(() => e.Result);
     }
+
+    [Fact]
+    public void ThePortGrantsSilverlightPagesOfAnySiteSoapCalls()
+    {
+        System.Net.WebClient web = new System.Net.WebClient();
+        System.Xml.Linq.XElement policy = System.Xml.Linq.XElement.Parse(web.DownloadString("http://localhost:8732/clientaccesspolicy.xml")).Element("cross-domain-access").Element("policy");
+
+        Assert.StartsWith("text/xml", web.ResponseHeaders["Content-Type"]);
+        Assert.Equal("SOAPAction", (string)policy.Element("allow-from").Attribute("http-request-headers"));
+        Assert.Equal("*", (string)policy.Element("allow-from").Element("domain").Attribute("uri"));
+        Assert.Equal("/", (string)policy.Element("grant-to").Element("resource").Attribute("path"));
+        Assert.Equal("true", (string)policy.Element("grant-to").Element("resource").Attribute("include-subpaths"));
+    }
 }
