@@ -146,24 +146,23 @@ namespace SilverlightCoverage
         /// TabData sets the tab item selected based on the belonging source file name
         /// And finally, highlights the line in the final selected source file tab
         /// Person who creates this class should keep in mind that the binding property 
-        /// should mandatorily be the 'Method Name' for identifying the 
-        /// Row index selected in the grid to arrive at the file name and method name 
+        /// should mandatorily be the 'Method Name', whose button's row item
+        /// gives the file name and method name 
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void hyperMethods_Click(object sender, RoutedEventArgs e)
         {
             TabItem tabItem;
-            // The method comes from the grid's current selection, not from the button's own
-            // binding.
-            MethodInfo methodInfo = (MethodInfo)gridMethodNames.SelectedItem;
+            // The method is the clicked button's row, whichever row the grid has selected.
+            MethodInfo methodInfo = (MethodInfo)((FrameworkElement)sender).DataContext;
 
             foreach (object item in srcContainer.Items)
             {
                 tabItem = (TabItem)item;
 
-                // If no tab header equals the file name, the selected tab stays as it was, and the
-                // line is highlighted in that tab.
+                // If no tab header equals the file name, the selected tab stays as it was, and no
+                // line is highlighted, since that tab holds another file.
                 if (tabItem.Header.ToString() == methodInfo.FileName)
                 {
                     srcContainer.SelectedItem = tabItem;
@@ -171,7 +170,8 @@ namespace SilverlightCoverage
                 }
             }
 
-            HightLightCode(methodInfo.LineNumber, srcContainer.SelectedIndex);
+            if (srcContainer.SelectedItem != null && ((TabItem)srcContainer.SelectedItem).Header.ToString() == methodInfo.FileName)
+                HightLightCode(methodInfo.LineNumber, srcContainer.SelectedIndex);
         }
 
         /// <summary>

@@ -49,8 +49,9 @@ namespace SilverlightCoverage
             // throws on the field access.
             rptFile = (System.Windows.Application.Current as App).strxmlpath;
 
-            // The handler is attached on every Loaded event. If the control is loaded again, the
-            // handler runs once per attachment and the chart is added that many times.
+            // The handler is detached before it is attached, so a control that is loaded again
+            // still runs it once per completion.
+            proxy.GetClassInfoAppLevelSLCompleted -= proxy_GetClassInfoAppLevelSLCompleted;
             proxy.GetClassInfoAppLevelSLCompleted += new EventHandler<GetClassInfoAppLevelSLCompletedEventArgs>(proxy_GetClassInfoAppLevelSLCompleted);
             // moduleName and namespaceName are never assigned in this class, so they are always
             // sent as empty strings. Only rptFile varies between calls.
@@ -58,14 +59,14 @@ namespace SilverlightCoverage
         }
 
         /// <summary>
-        /// Builds one column per ten-percent band and adds the finished chart to LayoutRoot. Each
-        /// call adds another chart alongside any earlier one, since nothing is removed first.
+        /// Builds one column per ten-percent band and adds the finished chart to LayoutRoot in
+        /// place of any earlier one.
         /// </summary>
         void proxy_GetClassInfoAppLevelSLCompleted(object sender, GetClassInfoAppLevelSLCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error, so a failed or cancelled service call
-            // raises when Result is accessed here, before any chart is built. An empty collection
-            // still yields a chart with eleven zero-height columns.
+            // A failed service call has no result to read, so no chart is built. An empty
+            // collection still yields a chart with eleven zero-height columns.
+            if (e.Error != null) return;
             classInfoCollection = e.Result;
 
             // This dictionary holds the count of coverage like ["10-19%"] == 5 means "Five classes got 10-19% Code Coverage"
@@ -378,6 +379,7 @@ namespace SilverlightCoverage
 
             // The chart is created in code and only appears once it is added here, after the
             // series and axes are set up.
+            LayoutRoot.Children.Clear();
             LayoutRoot.Children.Add(chartForCovPercentage);
         }
         #endregion

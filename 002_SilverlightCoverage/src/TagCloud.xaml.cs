@@ -73,12 +73,13 @@ namespace SilverlightCoverage
         void proxy_GetClassInfoAppLevelSLCompleted(object sender, GetClassInfoAppLevelSLCompletedEventArgs e)
         {
             // The query is deferred, so each block is built while enumerating below, after
-            // maxTotalLines is set; building earlier would size every class against zero. An empty
-            // result makes Max throw.
+            // maxTotalLines is set; building earlier would size every class against zero. A failed
+            // call leaves the cloud as it was; an empty result gives a maximum of 0 and no blocks.
+            if (e.Error != null) return;
             classInfoCollection = e.Result; var items = from c in classInfoCollection
                                                         select ConvertToTextBlock(c);
 
-            maxTotalLines = (int)classInfoCollection.Select(p => p.TotalLines).Max();
+            maxTotalLines = (int)classInfoCollection.Select(p => p.TotalLines).DefaultIfEmpty().Max();
             
             
             this.Wraproot.Children.Clear();
@@ -161,8 +162,8 @@ namespace SilverlightCoverage
         {
             TextBlock txtBlock = (TextBlock)sender;
             ClassInfo clsItem = (ClassInfo)txtBlock.Tag;
-            // Values are joined into the address as they stand, without escaping.
-            HtmlPage.Window.Navigate(new Uri("ClassLvlMethodReport.aspx?mod1=" + clsItem.ModuleName + "&nName=" + clsItem.NamespaceName + "&clsName=" + clsItem.Classname + "&rptLink=" + this.txtTagCaption.Tag.ToString(), UriKind.Relative));
+            // Each value is escaped, so one holding "&", "+", "#" or spaces reaches the page whole.
+            HtmlPage.Window.Navigate(new Uri("ClassLvlMethodReport.aspx?mod1=" + Uri.EscapeDataString(clsItem.ModuleName) + "&nName=" + Uri.EscapeDataString(clsItem.NamespaceName) + "&clsName=" + Uri.EscapeDataString(clsItem.Classname) + "&rptLink=" + Uri.EscapeDataString(this.txtTagCaption.Tag.ToString()), UriKind.Relative));
         }
 
         private LinearGradientBrush GetColorByCovPercentage(ClassInfo clsItem)

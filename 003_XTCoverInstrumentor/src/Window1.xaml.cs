@@ -169,9 +169,10 @@ namespace XTCoverInstrumentor
             {
                 if (Directory.Exists(path))
                 {
-                    // The WCF client is created for this one call.
+                    // The WCF client is created for this one call and closed after it.
                     IsimpleWcfClient isimple = new IsimpleWcfClient();
                     FileNames[] arrFiles = isimple.GetSourceFiles(path);
+                    isimple.Close();
                     // The prompt is inserted at index 0, so the service's file names start at
                     // index 1. cmbSource_SelectionChanged relies on this.
                     cmbSource.Items.Insert(0,"Select coverage source");
