@@ -1,5 +1,5 @@
-// Classes of another version of the Silverlight proxy, taken out of Reference.3.cs unchanged.
-// Their names clash with the classes of Reference.cs, Reference.2.cs and IsimpleWcf.cs, which the
+// Classes of another version of the Silverlight proxy, taken out of IsimpleWcfClient.cs unchanged.
+// Their names clash with the classes of ModuleManager.cs, ReportInfo.cs and IsimpleWcf.cs, which the
 // controls use, and nothing calls them: no project compiles this file.
 namespace SilverlightCoverage.RepRef {
     using System.Runtime.Serialization;
