@@ -62,7 +62,7 @@ namespace XTCoverInstrumentor
             SetTextBoxProperties(txtNUnitEXEPath, false, _NUnitEXEpath);
             SetTextBoxProperties(txtAssName, false, _NUnitAssemblyName);
             SetTextBoxProperties(txtNunitTestContainer, false, _NUnitTestContainer);
-            SetTextBoxProperties(txtResultFile, false, _resultFile);
+            SetTextBoxProperties(txtResultFile, false, _NUnitResultFile);
             SetTextBoxProperties(txtFileExtPath, false, _NUnitFileExtPath);
             SetTextBoxProperties(txtDLLlocation, false, _NUnitDLLLocation);
         }
@@ -99,29 +99,29 @@ namespace XTCoverInstrumentor
             // Messages for the empty fields are collected here. Any text left in it at the end
             // means the run is not started.
             string errorMsg = string.Empty;
-            validate = txtTestContainer.isTextRequired();
+            validate = txtTestContainer.HasText();
             if(!validate)
             {
                 // Plain assignment works here because errorMsg is still empty at this point. The
                 // later checks append with +=.
                 errorMsg = "Test container field can not be empty !\r\n";
             }
-            validate = txtRunConfig.isTextRequired();
+            validate = txtRunConfig.HasText();
             if (!validate)
             {
                 errorMsg += "Run config field can not be empty !\r\n";
             }
-            validate = txtResultsFile.isTextRequired();
+            validate = txtResultsFile.HasText();
             if (!validate)
             {
                 errorMsg += "Result file field can not be emtpy !\r\n";
             }
-            validate = txtConfigName.isTextRequired();
+            validate = txtConfigName.HasText();
             if (!validate)
             {
                 errorMsg += "User defined scheme field can not be empty\r\n";
             }
-            validate = txtFileExtractionPath.isTextRequired();
+            validate = txtFileExtractionPath.HasText();
             if (!validate)
             {
                 errorMsg += "File extraction path field can not be empty\r\n";
@@ -132,12 +132,12 @@ namespace XTCoverInstrumentor
             }
             else
             {
-                TestBATExecution obj = new TestBATExecution();
+                TestBATExecution execution = new TestBATExecution();
 
                 string link = string.Empty;
                 // The values are trimmed before being passed on. A null or empty result means no
                 // report was produced, and nothing is opened.
-                string fileName = obj.ExecuteCoverage(txtTestContainer.Text.Trim(), txtRunConfig.Text.Trim(), txtResultsFile.Text.Trim(), txtConfigName.Text.Trim(), txtFileExtractionPath.Text.Trim());
+                string fileName = execution.ExecuteCoverage(txtTestContainer.Text.Trim(), txtRunConfig.Text.Trim(), txtResultsFile.Text.Trim(), txtConfigName.Text.Trim(), txtFileExtractionPath.Text.Trim());
 
                 if (!string.IsNullOrEmpty(fileName))
                 {
@@ -170,9 +170,9 @@ namespace XTCoverInstrumentor
                 if (Directory.Exists(path))
                 {
                     // The WCF client is created for this one call and closed after it.
-                    IsimpleWcfClient isimple = new IsimpleWcfClient();
-                    FileNames[] arrFiles = isimple.GetSourceFiles(path);
-                    isimple.Close();
+                    IsimpleWcfClient client = new IsimpleWcfClient();
+                    FileNames[] arrFiles = client.GetSourceFiles(path);
+                    client.Close();
                     // The prompt is inserted at index 0, so the service's file names start at
                     // index 1. cmbSource_SelectionChanged relies on this.
                     cmbSource.Items.Insert(0,"Select coverage source");
@@ -306,32 +306,32 @@ namespace XTCoverInstrumentor
         {
             bool validate = false;
             string errorMsg = string.Empty;
-            validate = txtNUnitEXEPath.isTextRequired();
+            validate = txtNUnitEXEPath.HasText();
             if (!validate)
             {
                 errorMsg = "NUnit EXE path field can not be empty !\r\n";
             }
-            validate = txtAssName.isTextRequired();
+            validate = txtAssName.HasText();
             if (!validate)
             {
                 errorMsg += "Assembly list field can not be empty !\r\n";
             }
-            validate = txtNunitTestContainer.isTextRequired();
+            validate = txtNunitTestContainer.HasText();
             if (!validate)
             {
                 errorMsg += "NUnit test container field can not be empty !\r\n";
             }
-            validate = txtResultFile.isTextRequired();
+            validate = txtResultFile.HasText();
             if (!validate)
             {
                 errorMsg += "Result file field can not be empty !\r\n";
             }
-            validate = txtFileExtPath.isTextRequired();
+            validate = txtFileExtPath.HasText();
             if (!validate)
             {
                 errorMsg += "File extraction path field can not be empty !\r\n";
             }
-            validate = txtDLLlocation.isTextRequired();
+            validate = txtDLLlocation.HasText();
             if (!validate)
             {
                 errorMsg += "DLL location field can not be empty !\r\n";
@@ -342,11 +342,11 @@ namespace XTCoverInstrumentor
             }
             else
             {
-                TestBATExecution obj = new TestBATExecution();
+                TestBATExecution execution = new TestBATExecution();
 
                 string link = string.Empty;
                 // These values are passed as typed, without trimming.
-                string fileName = obj.ExecuteNunitCoverage(txtNUnitEXEPath.Text, txtNunitTestContainer.Text, txtAssName.Text,txtResultFile.Text,txtFileExtPath.Text,txtDLLlocation.Text);
+                string fileName = execution.ExecuteNunitCoverage(txtNUnitEXEPath.Text, txtNunitTestContainer.Text, txtAssName.Text,txtResultFile.Text,txtFileExtPath.Text,txtDLLlocation.Text);
 
                 // A null or empty result means no report was produced, and nothing is opened.
                 if (!string.IsNullOrEmpty(fileName))
@@ -426,7 +426,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _testContainer);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _testContainer);
             }
         }
 
@@ -435,7 +435,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _runConfig);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _runConfig);
             }
         }
 
@@ -444,7 +444,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _resultFile);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _resultFile);
             }
         }
 
@@ -453,7 +453,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _userScheme);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _userScheme);
             }
         }
 
@@ -462,7 +462,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _FileExtPath);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _FileExtPath);
             }
         }
         private void txtNUnitEXEPath_TextChanged(object sender, TextChangedEventArgs e)
@@ -470,7 +470,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _NUnitEXEpath);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _NUnitEXEpath);
             }
         }
 
@@ -479,7 +479,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _NUnitAssemblyName);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _NUnitAssemblyName);
             }
         }
 
@@ -488,7 +488,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _NUnitTestContainer);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _NUnitTestContainer);
             }
         }
 
@@ -497,7 +497,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _resultFile);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _NUnitResultFile);
             }
         }
 
@@ -506,7 +506,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _NUnitFileExtPath);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _NUnitFileExtPath);
             }
         }
 
@@ -515,7 +515,7 @@ namespace XTCoverInstrumentor
             TextBox ctrl = sender as TextBox;
             if (ctrl != null)
             {
-                SetTextBoxProperties(ctrl, ctrl.isTextRequired(), _NUnitDLLLocation);
+                SetTextBoxProperties(ctrl, ctrl.HasText(), _NUnitDLLLocation);
             }
         }
 
@@ -528,10 +528,10 @@ namespace XTCoverInstrumentor
         /// Counts a box as filled when its text has at least one character. A box holding only
         /// spaces therefore passes.
         /// </summary>
-        public static bool isTextRequired(this TextBox obj)
+        public static bool HasText(this TextBox textBox)
         {
 
-             if (obj.Text.Length > 0)
+             if (textBox.Text.Length > 0)
              {
               
                     return true;
