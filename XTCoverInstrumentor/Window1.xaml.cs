@@ -95,34 +95,28 @@ namespace XTCoverInstrumentor
         private void btnSubmit_Click(object sender, RoutedEventArgs e)
         {
             //MSTest
-            bool validate = false;
             // Messages for the empty fields are collected here. Any text left in it at the end
             // means the run is not started.
             string errorMsg = string.Empty;
-            validate = txtTestContainer.HasText();
-            if(!validate)
+            if (!txtTestContainer.HasText())
             {
                 // Plain assignment works here because errorMsg is still empty at this point. The
                 // later checks append with +=.
                 errorMsg = "Test container field can not be empty !\r\n";
             }
-            validate = txtRunConfig.HasText();
-            if (!validate)
+            if (!txtRunConfig.HasText())
             {
                 errorMsg += "Run config field can not be empty !\r\n";
             }
-            validate = txtResultsFile.HasText();
-            if (!validate)
+            if (!txtResultsFile.HasText())
             {
                 errorMsg += "Result file field can not be emtpy !\r\n";
             }
-            validate = txtConfigName.HasText();
-            if (!validate)
+            if (!txtConfigName.HasText())
             {
                 errorMsg += "User defined scheme field can not be empty\r\n";
             }
-            validate = txtFileExtractionPath.HasText();
-            if (!validate)
+            if (!txtFileExtractionPath.HasText())
             {
                 errorMsg += "File extraction path field can not be empty\r\n";
             }
@@ -144,7 +138,7 @@ namespace XTCoverInstrumentor
                     // URLScheme is joined directly to the dashboard path, so the setting must end
                     // with a slash. EscapeDataString keeps the whole file path as one query value,
                     // for example "C:\r\a.xml" becomes "C%3A%5Cr%5Ca.xml".
-                    link = ConfigurationManager.AppSettings.Get("URLScheme").ToString() + "coveragereport/ContentPages/Dashboard.aspx?rptLink=" + Uri.EscapeDataString(fileName);
+                    link = ConfigurationManager.AppSettings.Get("URLScheme") + "coveragereport/ContentPages/Dashboard.aspx?rptLink=" + Uri.EscapeDataString(fileName);
                     //Open link in IE   
                     if (!string.IsNullOrEmpty(link))
                     {
@@ -220,48 +214,37 @@ namespace XTCoverInstrumentor
             {
                 // SourceDir is joined directly to the file name, so the setting must end with a
                 // path separator.
-                source = ConfigurationManager.AppSettings.Get("SourceDir").ToString() + cmbSource.SelectedItem.ToString();
-                int index = cmbSource.SelectedIndex;
-                string link = ConfigurationManager.AppSettings.Get("URLScheme").ToString() + "CoverageReport/ContentPages/Dashboard.aspx?rptLink=" + Uri.EscapeDataString(source);
+                source = ConfigurationManager.AppSettings.Get("SourceDir") + cmbSource.SelectedItem.ToString();
+                string link = ConfigurationManager.AppSettings.Get("URLScheme") + "CoverageReport/ContentPages/Dashboard.aspx?rptLink=" + Uri.EscapeDataString(source);
                 Process.Start("IExplore.exe", link);
             }
         }
 
         private void imgTestContainer_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide valid test assembly path ending with DLL extension. You can provide multiple test assembly path by separating using semicolon", "Test assembly path", oButton, oImage);
+            MessageBox.Show("Provide valid test assembly path ending with DLL extension. You can provide multiple test assembly path by separating using semicolon", "Test assembly path", MessageBoxButton.OK, MessageBoxImage.Asterisk);
 
         }
 
         private void imgTestConfig_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide valid path ending with TESTRUNCONFIG extension", "Test Configuration", oButton, oImage);
+            MessageBox.Show("Provide valid path ending with TESTRUNCONFIG extension", "Test Configuration", MessageBoxButton.OK, MessageBoxImage.Asterisk);
 
         }
 
         private void imgTestOutput_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide valid path ending with TRX extension", "Result file", oButton, oImage);
+            MessageBox.Show("Provide valid path ending with TRX extension", "Result file", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgScheme_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide the same scheme name configured in your testrunconfig file", "User Defined Scheme", oButton, oImage);
+            MessageBox.Show("Provide the same scheme name configured in your testrunconfig file", "User Defined Scheme", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgFilePath_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide a valid path for placing MSBuild operation results", "File Extraction Path", oButton, oImage);
+            MessageBox.Show("Provide a valid path for placing MSBuild operation results", "File Extraction Path", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         /// <summary>
@@ -304,35 +287,28 @@ namespace XTCoverInstrumentor
         /// </summary>
         private void btnNUnitSubmit_Click(object sender, RoutedEventArgs e)
         {
-            bool validate = false;
             string errorMsg = string.Empty;
-            validate = txtNUnitEXEPath.HasText();
-            if (!validate)
+            if (!txtNUnitEXEPath.HasText())
             {
                 errorMsg = "NUnit EXE path field can not be empty !\r\n";
             }
-            validate = txtAssName.HasText();
-            if (!validate)
+            if (!txtAssName.HasText())
             {
                 errorMsg += "Assembly list field can not be empty !\r\n";
             }
-            validate = txtNunitTestContainer.HasText();
-            if (!validate)
+            if (!txtNunitTestContainer.HasText())
             {
                 errorMsg += "NUnit test container field can not be empty !\r\n";
             }
-            validate = txtResultFile.HasText();
-            if (!validate)
+            if (!txtResultFile.HasText())
             {
                 errorMsg += "Result file field can not be empty !\r\n";
             }
-            validate = txtFileExtPath.HasText();
-            if (!validate)
+            if (!txtFileExtPath.HasText())
             {
                 errorMsg += "File extraction path field can not be empty !\r\n";
             }
-            validate = txtDLLlocation.HasText();
-            if (!validate)
+            if (!txtDLLlocation.HasText())
             {
                 errorMsg += "DLL location field can not be empty !\r\n";
             }
@@ -351,7 +327,7 @@ namespace XTCoverInstrumentor
                 // A null or empty result means no report was produced, and nothing is opened.
                 if (!string.IsNullOrEmpty(fileName))
                 {
-                    link = ConfigurationManager.AppSettings.Get("URLScheme").ToString() + "coveragereport/ContentPages/Dashboard.aspx?rptLink=" + Uri.EscapeDataString(fileName);
+                    link = ConfigurationManager.AppSettings.Get("URLScheme") + "coveragereport/ContentPages/Dashboard.aspx?rptLink=" + Uri.EscapeDataString(fileName);
                     //Open link in IE   
                     if (!string.IsNullOrEmpty(link))
                     {
@@ -377,44 +353,32 @@ namespace XTCoverInstrumentor
 
         private void imgNUnitExePath_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide NUnit EXE full path", "NUnit EXE path", oButton, oImage);
+            MessageBox.Show("Provide NUnit EXE full path", "NUnit EXE path", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgFileExtPath_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide a valid path for extracting the output file", "File Extraction Path", oButton, oImage);
+            MessageBox.Show("Provide a valid path for extracting the output file", "File Extraction Path", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgResultFile_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide a valid name for the output file with .coverage extension", "Result File", oButton, oImage);
+            MessageBox.Show("Provide a valid name for the output file with .coverage extension", "Result File", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgNUnitTestContainer_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide multiple test assemblies path using semicolon as separator", "Test Container Path", oButton, oImage);
+            MessageBox.Show("Provide multiple test assemblies path using semicolon as separator", "Test Container Path", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgAssName_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide assemblies name list using semicolon as separator", "Assembly name", oButton, oImage);
+            MessageBox.Show("Provide assemblies name list using semicolon as separator", "Assembly name", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         private void imgDLLlocation_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            MessageBoxButton oButton = MessageBoxButton.OK;
-            MessageBoxImage oImage = MessageBoxImage.Asterisk;
-            MessageBox.Show("Provide DLL location", "DLL Location", oButton, oImage);
+            MessageBox.Show("Provide DLL location", "DLL Location", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         /// <summary>
