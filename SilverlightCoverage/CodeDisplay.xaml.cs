@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
-using System.Collections.Generic;
 using SilverlightCoverage.RepRef;
 using System.Collections.ObjectModel;
 
@@ -171,7 +170,7 @@ namespace SilverlightCoverage
             }
 
             if (srcContainer.SelectedItem != null && ((TabItem)srcContainer.SelectedItem).Header.ToString() == methodInfo.FileName)
-                HightLightCode(methodInfo.LineNumber, srcContainer.SelectedIndex);
+                HighlightCode(methodInfo.LineNumber, srcContainer.SelectedIndex);
         }
 
         /// <summary>
@@ -180,13 +179,12 @@ namespace SilverlightCoverage
         /// to the associated tab page
         /// </summary>
         /// <param name="lineNumber"></param>
-        /// <param name="tagID"></param>
-        private void HightLightCode(int lineNumber, int tagID)
+        /// <param name="tabIndex"></param>
+        private void HighlightCode(int lineNumber, int tabIndex)
         {
             TabItem selectedTabItem = (TabItem)srcContainer.SelectedItem;
             ListBox lstSrcCode = (ListBox)selectedTabItem.Content;
             lstSrcCode.SelectedIndex = lineNumber - 1;
-            var itemForSelectedIndex = lstSrcCode.Items[lstSrcCode.SelectedIndex] as ListBoxItem;
             lstSrcCode.ScrollIntoView(lstSrcCode.Items[lstSrcCode.SelectedIndex]);
         }
         #endregion

@@ -135,19 +135,19 @@ namespace SilverlightCoverage
             tbClsCap.Text = "Class: " + clsItem.Classname;
             sp.Children.Add(tbClsCap);
 
-            TextBlock tbClass = new TextBlock();
-            tbClass.Text = "Coverage Percentage : " + Math.Round(clsItem.CovPercentage, 2).ToString();
-            sp.Children.Add(tbClass);
+            TextBlock tbCovPercentage = new TextBlock();
+            tbCovPercentage.Text = "Coverage Percentage : " + Math.Round(clsItem.CovPercentage, 2).ToString();
+            sp.Children.Add(tbCovPercentage);
             // Set again after all rows are added; the same panel is passed both times.
             ToolTipService.SetToolTip(txtBlock, sp);
 
-            TextBlock tbNameSpace = new TextBlock();
-            tbNameSpace.Text = "Module Name : " + clsItem.ModuleName;
-            sp.Children.Add(tbNameSpace);
-
             TextBlock tbModuleName = new TextBlock();
-            tbModuleName.Text = "NameSpace : " + clsItem.NamespaceName;
+            tbModuleName.Text = "Module Name : " + clsItem.ModuleName;
             sp.Children.Add(tbModuleName);
+
+            TextBlock tbNameSpace = new TextBlock();
+            tbNameSpace.Text = "NameSpace : " + clsItem.NamespaceName;
+            sp.Children.Add(tbNameSpace);
             
 
             ToolTipService.SetToolTip(txtBlock, sp);
