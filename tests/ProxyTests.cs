@@ -5,7 +5,7 @@ using System.Threading;
 using SilverlightCoverage.RepRef;
 using Xunit;
 
-/// <summary>The jobs of the window and the Silverlight controls, through their own proxies.</summary>
+/// <summary>The calls of the window and the Silverlight controls, through their own proxies.</summary>
 [Collection("service")]
 public class ProxyTests
 {
